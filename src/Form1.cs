@@ -445,6 +445,7 @@ namespace PontoBiometrico
             this.panelpessoa.Location = new Point(Convert.ToInt32(tabWidth * 0.28), panelpessoa.Location.Y);
             this.lbregistrarcolaborador.Location = new Point(Convert.ToInt32(tabWidth * 0.37), lbregistrarcolaborador.Location.Y);
 
+            this.panel2.Location = new Point(Convert.ToInt32(tabWidth * 0.28), panel2.Location.Y);
             this.lblremoverbio.Location = new Point(Convert.ToInt32(tabWidth * 0.37), lblremoverbio.Location.Y);
 
             this.panelbackponto.Width = this.Width;
@@ -476,6 +477,7 @@ namespace PontoBiometrico
             {
                 this.tabregistro.BackColor = ColorTranslator.FromHtml("#424242");
                 this.tabponto.BackColor = ColorTranslator.FromHtml("#bdbdbd");
+                this.tabremover.BackColor = ColorTranslator.FromHtml("#bdbdbd");
 
                 this.panelbackcolaborador.Visible = true;
                 this.panelbackponto.Visible = false;
