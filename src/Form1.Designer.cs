@@ -8,6 +8,8 @@ namespace PontoBiometrico
         {
             if (disposing && (components != null))
             {
+                // Hidden before disposal: Mono fails the exit when the tray icon is still shown.
+                ntIcon.Visible = false;
                 components.Dispose();
             }
             base.Dispose(disposing);

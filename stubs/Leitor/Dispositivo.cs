@@ -34,18 +34,17 @@ namespace Leitor
         }
 
         /// <summary>
-        /// Waits up to espera milliseconds for a finger; TempoEsgotado when none came.
+        /// Waits up to espera milliseconds for a finger; then TempoEsgotado, or SemComunicacao
+        /// when the reader is not open.
         /// </summary>
         public int Capturar(int espera, out string digital)
         {
             digital = null;
             DateTime fim = DateTime.Now.AddMilliseconds(espera);
-            do
+            while (DateTime.Now < fim)
             {
                 string caminho = arquivo;
-                if (caminho == null)
-                    return SemComunicacao;
-                if (File.Exists(caminho))
+                if (caminho != null && File.Exists(caminho))
                 {
                     digital = File.ReadAllText(caminho).Trim();
                     File.Delete(caminho);
@@ -53,8 +52,7 @@ namespace Leitor
                 }
                 Thread.Sleep(50);
             }
-            while (DateTime.Now < fim);
-            return TempoEsgotado;
+            return arquivo == null ? SemComunicacao : TempoEsgotado;
         }
     }
 }

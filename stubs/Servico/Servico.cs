@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
-using System.Web;
 
 namespace Servico
 {
@@ -59,7 +58,13 @@ namespace Servico
                     return;
                 }
                 string corpo = new StreamReader(contexto.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                string resposta = Responder(contexto.Request.Url.AbsolutePath.Trim('/'), HttpUtility.ParseQueryString(corpo));
+                var campos = new NameValueCollection();
+                foreach (string par in corpo.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string[] partes = par.Replace('+', ' ').Split('=');
+                    campos.Add(Uri.UnescapeDataString(partes[0]), Uri.UnescapeDataString(partes[1]));
+                }
+                string resposta = Responder(contexto.Request.Url.AbsolutePath.Trim('/'), campos);
                 if (resposta == null)
                     contexto.Response.StatusCode = 404;
                 else
