@@ -15,7 +15,8 @@ namespace PontoBiometrico.Tests
     /// <summary>
     /// Drives Form1 as a person would: shows it, calls its handlers, answers the Login dialog with
     /// Usuario and Senha (Cancelar when Usuario is null) and closes each PopUp on its button,
-    /// keeping "title: message". The stand-in service runs on the address of App.config.
+    /// keeping "title: message". The stand-in service runs on the address of App.config, which the
+    /// tests read because xunit.runner.json gives them an AppDomain of their own.
     /// </summary>
     public abstract class Tela : IDisposable
     {
