@@ -24,10 +24,10 @@ namespace Servico
             arquivoPontos = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(arquivoDados)), "pontos.txt");
         }
 
-        public static void Main(string[] args)
+        public static void Main()
         {
-            string endereco = args.Length > 0 ? args[0] : "http://localhost:8085/";
-            string dados = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dados.txt");
+            const string endereco = "http://localhost:8085/";
+            string dados = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dados.txt");
             new Servico(endereco, dados).Iniciar();
             Console.WriteLine("Serviço de ponto (stand-in) em " + endereco + " com " + dados);
             Thread.Sleep(Timeout.Infinite);
@@ -91,8 +91,7 @@ namespace Servico
                     if (colaborador == null)
                         return "Colaborador não encontrado";
                     string ponto = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + ";" + colaborador[1] + ";" + colaborador[4] + ";" + campos["idComputador"];
-                    lock (this)
-                        File.AppendAllLines(arquivoPontos, new[] { ponto });
+                    File.AppendAllLines(arquivoPontos, new[] { ponto });
                     Console.WriteLine("Ponto registrado: " + ponto);
                     return "Registro de ponto com sucesso!";
                 default:
