@@ -127,7 +127,8 @@ namespace PontoBiometrico
 
         /// <summary>
         /// Polls the reader with no pause between calls. The result goes to the UI thread through
-        /// ReportProgress: -1 for a read finger, otherwise the reader's code as an int.
+        /// ReportProgress: -1 for a read finger, otherwise the reader's code as an int. A reader
+        /// call that throws is reported as 261, which closes automatic reading.
         /// ProgressPercentage is used as a code, not a percentage.
         /// </summary>
         private void backbiometric_DoWork(object sender, DoWorkEventArgs e)
@@ -156,6 +157,7 @@ namespace PontoBiometrico
             catch(Exception ex)
             {
                 logger.Fatal("Verifica dedo pressionado Falhou - " + ex.Message);
+                ((BackgroundWorker)sender).ReportProgress(261);
             }
         }
         /// <summary>
@@ -178,7 +180,7 @@ namespace PontoBiometrico
                 }
             }
             // 261 gets its own popup and also cancels the reading loop. Reading only starts again
-            // when ControlPanel(Tab.Esquerdo) finds the worker idle.
+            // with ControlPanel(Tab.Esquerdo).
             if (resProgress.ToString() == "261")
             {
                 using (PopUp frm = new PopUp("Dificuldade com a leitura", "Leitura automática fechada devido falta de comunicação com o equipamento"))
@@ -522,8 +524,10 @@ namespace PontoBiometrico
                 this.panelremover.Visible = false;
 
                 // RunWorkerAsync throws while the worker is busy, hence the IsBusy check.
-                // CancelAsync only requests a stop, so a worker that is still finishing is not
-                // restarted here.
+                // CancelAsync only requests a stop, so a worker that is still finishing is waited
+                // for and then started again.
+                while (this.backbiometric.IsBusy && this.backbiometric.CancellationPending)
+                    Application.DoEvents();
                 if (this.backbiometric.IsBusy == false)
                     this.backbiometric.RunWorkerAsync();
 
@@ -546,7 +550,7 @@ namespace PontoBiometrico
         {
             int employee = find.Identificar();
             // Digital não encontrada!
-            if (employee <= 0 && find.Erro == "1286")
+            if (employee <= 0)
             {
                 using (PopUp frm = new PopUp("Digital não encontrada", "É necessário registrar o Colaborador"))
                 {
@@ -632,6 +636,13 @@ namespace PontoBiometrico
                     }
                 }
 
+            }
+            else
+            {
+                using (PopUp frm = new PopUp("Colaborador não encontrado", "Não foi encontrado nenhum Colaborador com essas credências"))
+                {
+                    frm.ShowDialog();
+                }
             }
         }
 

@@ -113,6 +113,11 @@ namespace PontoBiometrico.Tests
         [Fact]
         public void UnknownFingerIsNotClockedIn()
         {
+            File.WriteAllText("digitais.txt", "0;anelar\n");
+            BaterPonto("anelar");
+            Assert.Equal(new[] { "Digital não encontrada: É necessário registrar o Colaborador" }, PopUps);
+            PopUps.Clear();
+
             BaterPonto("mindinho");
             Assert.Equal(new[] { "Digital não encontrada: É necessário registrar o Colaborador" }, PopUps);
             Assert.False(File.Exists("pontos.txt"));
