@@ -24,7 +24,7 @@ namespace PontoBiometrico
             this.panelheader = new System.Windows.Forms.Panel();
             this.tabremover = new System.Windows.Forms.Panel();
             this.lblremoverbio = new System.Windows.Forms.Label();
-            this.panel2 = new System.Windows.Forms.Panel();
+            this.paneliconremover = new System.Windows.Forms.Panel();
             this.tabregistro = new System.Windows.Forms.Panel();
             this.lbregistrarcolaborador = new System.Windows.Forms.Label();
             this.panelpessoa = new System.Windows.Forms.Panel();
@@ -85,7 +85,7 @@ namespace PontoBiometrico
             // 
             this.tabremover.BackColor = System.Drawing.Color.FromArgb(42, 42, 42);
             this.tabremover.Controls.Add(this.lblremoverbio);
-            this.tabremover.Controls.Add(this.panel2);
+            this.tabremover.Controls.Add(this.paneliconremover);
             this.tabremover.ForeColor = System.Drawing.SystemColors.Control;
             this.tabremover.Location = new System.Drawing.Point(658, 1);
             this.tabremover.Name = "tabremover";
@@ -105,14 +105,14 @@ namespace PontoBiometrico
             this.lblremoverbio.Text = "Remove Colaborador";
             this.lblremoverbio.Click += new System.EventHandler(this.tabremover_Click);
             // 
-            // panel2
+            // paneliconremover
             // 
-            this.panel2.BackgroundImage = global::PontoBiometrico.Properties.Resources.icone_user;
-            this.panel2.Location = new System.Drawing.Point(131, 12);
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(36, 35);
-            this.panel2.TabIndex = 0;
-            this.panel2.Click += new System.EventHandler(this.tabremover_Click);
+            this.paneliconremover.BackgroundImage = global::PontoBiometrico.Properties.Resources.icone_user;
+            this.paneliconremover.Location = new System.Drawing.Point(131, 12);
+            this.paneliconremover.Name = "paneliconremover";
+            this.paneliconremover.Size = new System.Drawing.Size(36, 35);
+            this.paneliconremover.TabIndex = 0;
+            this.paneliconremover.Click += new System.EventHandler(this.tabremover_Click);
             // 
             // tabregistro
             // 
@@ -527,7 +527,7 @@ namespace PontoBiometrico
         private System.ComponentModel.BackgroundWorker backbiometric;
         private System.Windows.Forms.Panel tabremover;
         private System.Windows.Forms.Label lblremoverbio;
-        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel paneliconremover;
         private System.Windows.Forms.Panel panelremover;
         private System.Windows.Forms.Panel panelremoverbio;
         private System.Windows.Forms.Button btnSairRemover;

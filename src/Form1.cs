@@ -447,7 +447,7 @@ namespace PontoBiometrico
             this.panelpessoa.Location = new Point(Convert.ToInt32(tabWidth * 0.28), panelpessoa.Location.Y);
             this.lbregistrarcolaborador.Location = new Point(Convert.ToInt32(tabWidth * 0.37), lbregistrarcolaborador.Location.Y);
 
-            this.panel2.Location = new Point(Convert.ToInt32(tabWidth * 0.28), panel2.Location.Y);
+            this.paneliconremover.Location = new Point(Convert.ToInt32(tabWidth * 0.28), paneliconremover.Location.Y);
             this.lblremoverbio.Location = new Point(Convert.ToInt32(tabWidth * 0.37), lblremoverbio.Location.Y);
 
             this.panelbackponto.Width = this.Width;

@@ -68,7 +68,7 @@ namespace PontoBiometrico.Tests
             AbrirAba("tabregistro_Click");
             Assert.Equal(0xbdbdbd, Controle<Panel>("tabremover").BackColor.ToArgb() & 0xffffff);
             Assert.Equal(0x424242, Controle<Panel>("tabregistro").BackColor.ToArgb() & 0xffffff);
-            Assert.Equal(Controle<Panel>("panelpessoa").Location, Controle<Panel>("panel2").Location);
+            Assert.Equal(Controle<Panel>("panelpessoa").Location, Controle<Panel>("paneliconremover").Location);
         }
 
         [Fact]
