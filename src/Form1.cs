@@ -378,13 +378,13 @@ namespace PontoBiometrico
         /// </summary>
         private void SetRemoverTab()
         {
-            var Login = new Login();
-            var novoform = Login.ShowDialog();
-            if (novoform == DialogResult.OK)
+            var login = new Login();
+            var resultado = login.ShowDialog();
+            if (resultado == DialogResult.OK)
             {
                 ControlPanel(Tab.Remover);
             }
-            else if (novoform == DialogResult.Cancel)
+            else if (resultado == DialogResult.Cancel)
             {
 
             }
@@ -396,18 +396,18 @@ namespace PontoBiometrico
                     frm.ShowDialog();
                 }
             }
-            Login.Dispose();
+            login.Dispose();
         }
 
         private void SetRightTab()
         {
-            var Login = new Login();
-            var novoform = Login.ShowDialog();
-            if (novoform == DialogResult.OK)
+            var login = new Login();
+            var resultado = login.ShowDialog();
+            if (resultado == DialogResult.OK)
             {
                 ControlPanel(Tab.Direito);
             }
-            else if (novoform == DialogResult.Cancel)
+            else if (resultado == DialogResult.Cancel)
             {
 
             }
@@ -419,7 +419,7 @@ namespace PontoBiometrico
                     frm.ShowDialog();
                 }
             }
-            Login.Dispose();
+            login.Dispose();
         }
         
 
